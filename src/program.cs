@@ -8,19 +8,19 @@ using Microsoft.SmallBasic.Library.Internal;
 // Угадай с подсказкой
 internal sealed class _SmallBasicProgram
 {
-    private static Microsoft.SmallBasic.Library.Primitive n;
-    private static Microsoft.SmallBasic.Library.Primitive m;
+    private static Microsoft.SmallBasic.Library.Primitive number;
+    private static Microsoft.SmallBasic.Library.Primitive guess;
     internal static void _Main() {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
-        n = Microsoft.SmallBasic.Library.Math.GetRandomNumber(((Microsoft.SmallBasic.Library.Primitive)(100)));
+        number = Microsoft.SmallBasic.Library.Math.GetRandomNumber(((Microsoft.SmallBasic.Library.Primitive)(100)));
         Microsoft.SmallBasic.Library.TextWindow.Write(((Microsoft.SmallBasic.Library.Primitive)("Я задумал число от 1 до 100. Угадай его! ")));
         while (true) {
-            m = Microsoft.SmallBasic.Library.TextWindow.ReadNumber();
-            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((m<n))) {
+            guess = Microsoft.SmallBasic.Library.TextWindow.ReadNumber();
+            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((guess<number))) {
                 Microsoft.SmallBasic.Library.TextWindow.Write(((Microsoft.SmallBasic.Library.Primitive)("Больше! ")));
             }
             else {
-                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((m>n))) {
+                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((guess>number))) {
                     break;
                 }
                 Microsoft.SmallBasic.Library.TextWindow.Write(((Microsoft.SmallBasic.Library.Primitive)("Меньше! ")));
