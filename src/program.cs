@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Xml.Serialization;
 using Microsoft.SmallBasic.Library;
 using Microsoft.SmallBasic.Library.Internal;
 
